@@ -1,0 +1,96 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Out_of_Office_Changer;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class Form1Tests : IDisposable
+{
+    const string App = "Out of Office Changer";
+
+    public Form1Tests() { ClearSettings(); }
+
+    public void Dispose() { ClearSettings(); }
+
+    static void ClearSettings()
+    {
+        try { Interaction.DeleteSetting(App); } catch (ArgumentException) { }
+    }
+
+    static string Saved(string key) => Interaction.GetSetting(App, "TextBoxes", key, "unsaved");
+
+    static Form1 Open()
+    {
+        var form = new Form1();
+        form.Show();
+        Application.DoEvents();
+        return form;
+    }
+
+    // Clicks the button and closes the message box that the click shows; returns its title.
+    static string ClickAndCloseBox(Form1 form, Button button)
+    {
+        string title = null;
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+            if (box == null) return;
+            title = box.Text;
+            box.Close();
+            timer.Stop();
+        };
+        timer.Start();
+        button.PerformClick();
+        timer.Dispose();
+        return title;
+    }
+
+    [Fact]
+    public void StartShowsSavedServerAndDomainWithImageAndIcon()
+    {
+        Interaction.SaveSetting(App, "TextBoxes", "Server", "MAIL01");
+        Interaction.SaveSetting(App, "TextBoxes", "DomainName", "brinolor.example");
+        using (var form = Open())
+        {
+            Assert.Equal("Altavo.tech Out of Office changer", form.Text);
+            Assert.Equal("MAIL01", form.ComboBox2.Text);
+            Assert.Equal("brinolor.example", form.textDomain.Text);
+            Assert.NotNull(form.BackgroundImage);
+            Assert.Equal(1, form.Icon.Width);
+        }
+    }
+
+    [Fact]
+    public void ClearSavedServerEmptiesServerAndSavesDomainUnticked()
+    {
+        Interaction.SaveSetting(App, "TextBoxes", "Server", "MAIL01");
+        using (var form = Open())
+        {
+            form.textDomain.Text = "brinolor.example";
+            form.CheckBox2.Checked = false;
+            form.Button2.PerformClick();
+            Assert.Equal("", form.ComboBox2.Text);
+            Assert.Equal("", Saved("Server"));
+            Assert.Equal("brinolor.example", Saved("DomainName"));
+        }
+    }
+
+    [Fact]
+    public void ExitSavesOnlyTickedValuesAndCloses()
+    {
+        using (var form = Open())
+        {
+            form.ComboBox2.Text = "MAIL01";
+            form.textDomain.Text = "brinolor.example";
+            form.CheckBox1.Checked = true;
+            form.Button1.PerformClick();
+            Assert.Equal("MAIL01", Saved("Server"));
+            Assert.Equal("unsaved", Saved("DomainName"));
+            Assert.False(form.Visible);
+        }
+    }
+}
