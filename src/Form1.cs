@@ -119,7 +119,7 @@ namespace Out_of_Office_Changer
             // This finds person user objects that have a mail attribute and whose
             // userAccountControl does not have bit 2, the disabled flag, set. The OID is the LDAP
             // bitwise-AND matching rule.
-            System.DirectoryServices.DirectorySearcher root = new System.DirectoryServices.DirectorySearcher(oroot, "((&(objectCategory=Person)(objectClass=User)(!(userAccountControl:1.2.840.113556.1.4.803:=2))(mail=*)))");
+            System.DirectoryServices.DirectorySearcher root = new System.DirectoryServices.DirectorySearcher(oroot, "(&(objectCategory=Person)(objectClass=User)(!(userAccountControl:1.2.840.113556.1.4.803:=2))(mail=*))");
             root.PropertiesToLoad.Add("sAMAccountName");
             try
             {
@@ -136,7 +136,7 @@ namespace Out_of_Office_Changer
                 // items.
                 return;
             }
-            var groot = new System.DirectoryServices.DirectorySearcher(oroot, "((&(objectCategory=Computer)(objectClass=Computer)))");
+            var groot = new System.DirectoryServices.DirectorySearcher(oroot, "(&(objectCategory=Computer)(objectClass=Computer))");
             groot.PropertiesToLoad.Add("name");
             try
             {

@@ -93,4 +93,33 @@ public class Form1Tests : IDisposable
             Assert.False(form.Visible);
         }
     }
+
+    [Fact]
+    public void PopulateListFillsMailboxesAndServersFromDirectory()
+    {
+        Interaction.SaveSetting(App, "TextBoxes", "Server", "MAIL01");
+        using (var form = Open())
+        {
+            form.textDomain.Text = "localhost:3890";
+            Assert.Null(ClickAndCloseBox(form, form.Button3));
+            Assert.Equal(new[] { "jdoe", "msmith" }, form.ComboBox1.Items.Cast<string>().OrderBy(n => n));
+            Assert.Equal("MAIL01", form.ComboBox2.Items[0]);
+            Assert.Equal(new[] { "MAIL01", "WKS01" }, form.ComboBox2.Items.Cast<string>().Skip(1).OrderBy(n => n));
+            Assert.Equal(form.ComboBox1.Items[0], form.ComboBox1.Text);
+            Assert.Equal("MAIL01", form.ComboBox2.Text);
+        }
+    }
+
+    [Fact]
+    public void PopulateListWithUnsearchableDomainShowsErrorAndKeepsServers()
+    {
+        using (var form = Open())
+        {
+            form.ComboBox2.Items.Add("MAIL01");
+            form.textDomain.Text = "";
+            Assert.Equal("Connection error", ClickAndCloseBox(form, form.Button3));
+            Assert.Empty(form.ComboBox1.Items);
+            Assert.Equal(new object[] { "MAIL01" }, form.ComboBox2.Items.Cast<object>());
+        }
+    }
 }
