@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -13,7 +14,13 @@ public class Form1Tests : IDisposable
 
     public Form1Tests() { ClearSettings(); }
 
-    public void Dispose() { ClearSettings(); }
+    string store;
+
+    public void Dispose()
+    {
+        ClearSettings();
+        if (store != null) Directory.Delete(store, true);
+    }
 
     static void ClearSettings()
     {
@@ -21,6 +28,25 @@ public class Form1Tests : IDisposable
     }
 
     static string Saved(string key) => Interaction.GetSetting(App, "TextBoxes", key, "unsaved");
+
+    // A fresh mailbox store for the MAPI stand-in, holding MAIL01/jdoe; returns that mailbox.
+    string NewStore()
+    {
+        store = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Directory.CreateDirectory(Path.Combine(store, "MAIL01", "jdoe"));
+        Environment.SetEnvironmentVariable("MAPI_STORE", store);
+        return Path.Combine(store, "MAIL01", "jdoe");
+    }
+
+    static Form1 OpenOnMailbox(string mailbox, string message)
+    {
+        var form = Open();
+        form.ComboBox2.Text = "MAIL01";
+        form.ComboBox1.Items.Add(mailbox);
+        form.ComboBox1.Text = mailbox;
+        form.textOOO.Text = message;
+        return form;
+    }
 
     static Form1 Open()
     {
@@ -120,6 +146,50 @@ public class Form1Tests : IDisposable
             Assert.Equal("Connection error", ClickAndCloseBox(form, form.Button3));
             Assert.Empty(form.ComboBox1.Items);
             Assert.Equal(new object[] { "MAIL01" }, form.ComboBox2.Items.Cast<object>());
+        }
+    }
+
+    [Fact]
+    public void SetTurnsReplyOnAndSavesOnlyTickedServer()
+    {
+        string mailbox = NewStore();
+        using (var form = OpenOnMailbox("jdoe", "Back on Monday."))
+        {
+            form.CheckBox1.Checked = true;
+            Assert.Equal("Updated", ClickAndCloseBox(form, form.buttonGo));
+            Assert.Equal("True", File.ReadAllText(Path.Combine(mailbox, "OutOfOffice.txt")));
+            Assert.Equal("Back on Monday.", File.ReadAllText(Path.Combine(mailbox, "OutOfOfficeText.txt")));
+            Assert.Equal("", form.textOOO.Text);
+            Assert.Equal("MAIL01", Saved("Server"));
+            Assert.Equal("unsaved", Saved("DomainName"));
+        }
+    }
+
+    [Fact]
+    public void SetOnUnknownMailboxShowsErrorAndStoresAndSavesNothing()
+    {
+        NewStore();
+        using (var form = OpenOnMailbox("nobody", "Back on Monday."))
+        {
+            form.CheckBox1.Checked = true;
+            form.CheckBox2.Checked = true;
+            Assert.Equal("Connection error", ClickAndCloseBox(form, form.buttonGo));
+            Assert.Empty(Directory.GetFiles(store, "*", SearchOption.AllDirectories));
+            Assert.Equal("unsaved", Saved("Server"));
+            Assert.Equal("unsaved", Saved("DomainName"));
+        }
+    }
+
+    [Fact]
+    public void UnsetAfterSetTurnsReplyOffAndKeepsText()
+    {
+        string mailbox = NewStore();
+        using (var form = OpenOnMailbox("jdoe", "Back on Monday."))
+        {
+            Assert.Equal("Updated", ClickAndCloseBox(form, form.buttonGo));
+            Assert.Equal("Updated", ClickAndCloseBox(form, form.btnDisable));
+            Assert.Equal("False", File.ReadAllText(Path.Combine(mailbox, "OutOfOffice.txt")));
+            Assert.Equal("Back on Monday.", File.ReadAllText(Path.Combine(mailbox, "OutOfOfficeText.txt")));
         }
     }
 }
