@@ -33,9 +33,9 @@ public class Form1Tests : IDisposable
     string NewStore()
     {
         store = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        Directory.CreateDirectory(Path.Combine(store, "MAIL01", "jdoe"));
+        string mailbox = Directory.CreateDirectory(Path.Combine(store, "MAIL01", "jdoe")).FullName;
         Environment.SetEnvironmentVariable("MAPI_STORE", store);
-        return Path.Combine(store, "MAIL01", "jdoe");
+        return mailbox;
     }
 
     static Form1 OpenOnMailbox(string mailbox, string message)

@@ -17,10 +17,11 @@ namespace MAPI
         {
             string[] parts = ProfileInfo.Split('\n');
             string store = Environment.GetEnvironmentVariable("MAPI_STORE") ?? "";
-            if (parts.Length != 2 || parts[0] == "" || parts[1] == ""
-                || !Directory.Exists(Path.Combine(store, parts[0], parts[1])))
+            string folder = parts.Length == 2 && parts[0] != "" && parts[1] != ""
+                ? Path.Combine(store, parts[0], parts[1]) : null;
+            if (folder == null || !Directory.Exists(folder))
                 throw new InvalidOperationException("The server does not hold a mailbox by that name.");
-            mailboxFolder = Path.Combine(store, parts[0], parts[1]);
+            mailboxFolder = folder;
         }
 
         public string OutOfOfficeText
