@@ -110,7 +110,7 @@ namespace Out_of_Office_Changer
 
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox1.Text = ComboBox1.DisplayMember;
+            ComboBox1.Text = ComboBox1.GetItemText(ComboBox1.SelectedItem);
         }
 
         private void Button3_Click(object sender, EventArgs e)
