@@ -115,17 +115,17 @@ namespace Out_of_Office_Changer
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            System.DirectoryServices.DirectoryEntry oroot = new System.DirectoryServices.DirectoryEntry("LDAP://" + textDomain.Text);
+            using System.DirectoryServices.DirectoryEntry oroot = new System.DirectoryServices.DirectoryEntry("LDAP://" + textDomain.Text);
             // This finds person user objects that have a mail attribute and whose
             // userAccountControl does not have bit 2, the disabled flag, set. The OID is the LDAP
             // bitwise-AND matching rule.
-            System.DirectoryServices.DirectorySearcher root = new System.DirectoryServices.DirectorySearcher(oroot, "(&(objectCategory=Person)(objectClass=User)(!(userAccountControl:1.2.840.113556.1.4.803:=2))(mail=*))");
+            using System.DirectoryServices.DirectorySearcher root = new System.DirectoryServices.DirectorySearcher(oroot, "(&(objectCategory=Person)(objectClass=User)(!(userAccountControl:1.2.840.113556.1.4.803:=2))(mail=*))");
             root.PropertiesToLoad.Add("sAMAccountName");
             try
             {
                 // The list is cleared first, so a failed search leaves it empty.
                 ComboBox1.Items.Clear();
-                System.DirectoryServices.SearchResultCollection allPages = root.FindAll();
+                using System.DirectoryServices.SearchResultCollection allPages = root.FindAll();
                 foreach (System.DirectoryServices.SearchResult page in allPages)
                     ComboBox1.Items.Add(page.Properties["sAMAccountName"][0]);
             }
@@ -136,7 +136,7 @@ namespace Out_of_Office_Changer
                 // items.
                 return;
             }
-            var groot = new System.DirectoryServices.DirectorySearcher(oroot, "(&(objectCategory=Computer)(objectClass=Computer))");
+            using var groot = new System.DirectoryServices.DirectorySearcher(oroot, "(&(objectCategory=Computer)(objectClass=Computer))");
             groot.PropertiesToLoad.Add("name");
             try
             {
@@ -145,7 +145,7 @@ namespace Out_of_Office_Changer
                 // default pick further down. It may also appear again among those results.
                 if (Interaction.GetSetting("Out of Office Changer", "TextBoxes", "Server", "") != "")
                     ComboBox2.Items.Add(Interaction.GetSetting("Out of Office Changer", "TextBoxes", "Server", ""));
-                System.DirectoryServices.SearchResultCollection Pages = groot.FindAll();
+                using System.DirectoryServices.SearchResultCollection Pages = groot.FindAll();
                 foreach (System.DirectoryServices.SearchResult page in Pages)
                     ComboBox2.Items.Add(page.Properties["name"][0]);
             }
