@@ -119,15 +119,15 @@ namespace Out_of_Office_Changer
             // This finds person user objects that have a mail attribute and whose
             // userAccountControl does not have bit 2, the disabled flag, set. The OID is the LDAP
             // bitwise-AND matching rule.
-            using System.DirectoryServices.DirectorySearcher root = new System.DirectoryServices.DirectorySearcher(oroot, "(&(objectCategory=Person)(objectClass=User)(!(userAccountControl:1.2.840.113556.1.4.803:=2))(mail=*))");
-            root.PropertiesToLoad.Add("sAMAccountName");
+            using System.DirectoryServices.DirectorySearcher userSearcher = new System.DirectoryServices.DirectorySearcher(oroot, "(&(objectCategory=Person)(objectClass=User)(!(userAccountControl:1.2.840.113556.1.4.803:=2))(mail=*))");
+            userSearcher.PropertiesToLoad.Add("sAMAccountName");
             try
             {
                 // The list is cleared first, so a failed search leaves it empty.
                 ComboBox1.Items.Clear();
-                using System.DirectoryServices.SearchResultCollection allPages = root.FindAll();
-                foreach (System.DirectoryServices.SearchResult page in allPages)
-                    ComboBox1.Items.Add(page.Properties["sAMAccountName"][0]);
+                using System.DirectoryServices.SearchResultCollection users = userSearcher.FindAll();
+                foreach (System.DirectoryServices.SearchResult user in users)
+                    ComboBox1.Items.Add(user.Properties["sAMAccountName"][0]);
             }
             catch (Exception ex)
             {
@@ -136,8 +136,8 @@ namespace Out_of_Office_Changer
                 // items.
                 return;
             }
-            using var groot = new System.DirectoryServices.DirectorySearcher(oroot, "(&(objectCategory=Computer)(objectClass=Computer))");
-            groot.PropertiesToLoad.Add("name");
+            using var computerSearcher = new System.DirectoryServices.DirectorySearcher(oroot, "(&(objectCategory=Computer)(objectClass=Computer))");
+            computerSearcher.PropertiesToLoad.Add("name");
             try
             {
                 ComboBox2.Items.Clear();
@@ -145,9 +145,9 @@ namespace Out_of_Office_Changer
                 // default pick further down. It may also appear again among those results.
                 if (Interaction.GetSetting("Out of Office Changer", "TextBoxes", "Server", "") != "")
                     ComboBox2.Items.Add(Interaction.GetSetting("Out of Office Changer", "TextBoxes", "Server", ""));
-                using System.DirectoryServices.SearchResultCollection Pages = groot.FindAll();
-                foreach (System.DirectoryServices.SearchResult page in Pages)
-                    ComboBox2.Items.Add(page.Properties["name"][0]);
+                using System.DirectoryServices.SearchResultCollection computers = computerSearcher.FindAll();
+                foreach (System.DirectoryServices.SearchResult computer in computers)
+                    ComboBox2.Items.Add(computer.Properties["name"][0]);
             }
             catch (Exception ex)
             {
