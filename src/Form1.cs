@@ -11,7 +11,7 @@ namespace Out_of_Office_Changer
     public partial class Form1
     {
         [DebuggerNonUserCode()]
-        public Form1() : base()
+        public Form1()
         {
             Load += Form1_Load;
             // This call is required by the Windows Form Designer.
